@@ -9,9 +9,9 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.Misc;
 using Microsoft.Reporting.WinForms;
-using SELRADEX.Services;
-using SELRADEX.ServerData;
-using SELRADEX.Utils;
+using UACI.Services;
+using UACI.ServerData;
+using UACI.Utils;
 using System.Linq;
 
 namespace BRIDATRO

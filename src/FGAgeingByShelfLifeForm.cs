@@ -14,9 +14,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinGrid;
-using SELRADEX.Utils;
-using SELRADEX.ServerData;
-using SELRADEX.Services;
+using UACI.Utils;
+using UACI.ServerData;
+using UACI.Services;
 using BRIDATRO.Properties;
 
 namespace BRIDATRO

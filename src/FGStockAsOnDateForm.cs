@@ -20,9 +20,9 @@ namespace BRIDATRO
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using SELRADEX.ServerData;
-    using SELRADEX.Services;
-    using SELRADEX.Utils;
+    using UACI.ServerData;
+    using UACI.Services;
+    using UACI.Utils;
 
     #endregion Using Directives
 

@@ -16,9 +16,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinGrid;
-using SELRADEX.ServerData;
-using SELRADEX.Services;
-using SELRADEX.Utils;
+using UACI.ServerData;
+using UACI.Services;
+using UACI.Utils;
 
 namespace BRIDATRO
 {

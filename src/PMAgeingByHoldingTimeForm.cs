@@ -12,9 +12,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using SELRADEX.Services;
-using SELRADEX.Utils;
-using SELRADEX.ServerData;
+using UACI.Services;
+using UACI.Utils;
+using UACI.ServerData;
 
 using System.Collections;
 

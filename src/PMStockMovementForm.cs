@@ -6,10 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using SELRADEX.Services;
-using SELRADEX.ServerData;
+using UACI.Services;
+using UACI.ServerData;
 using System.Collections;
-using SELRADEX.Utils;
+using UACI.Utils;
 using Microsoft.Reporting.WinForms;
 
 namespace BRIDATRO

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using SELRADEX.Utils;
-using SELRADEX.ServerData;
-using SELRADEX.Services;
+using UACI.Utils;
+using UACI.ServerData;
+using UACI.Services;
 using Microsoft.Reporting.WinForms;
 
 namespace BRIDATRO

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Microsoft.Reporting.WinForms;
-using SELRADEX.ServerData;
-using SELRADEX.Utils;
-using SELRADEX.Services;
+using UACI.ServerData;
+using UACI.Utils;
+using UACI.Services;
 
 namespace BRIDATRO
 {

@@ -6,9 +6,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using SELRADEX.Services;
-using SELRADEX.ServerData;
-using SELRADEX.Utils;
+using UACI.Services;
+using UACI.ServerData;
+using UACI.Utils;
 
 namespace BRIDATRO
 {

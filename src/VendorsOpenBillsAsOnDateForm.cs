@@ -6,11 +6,11 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using SELRADEX.Utils;
-using SELRADEX.ServerData;
+using UACI.Utils;
+using UACI.ServerData;
 using Microsoft.Reporting.WinForms;
 using System.ComponentModel;
-using SELRADEX.Services;
+using UACI.Services;
 namespace BRIDATRO
 {
     public class VendorsOpenBillsAsOnDateForm : BaseForm

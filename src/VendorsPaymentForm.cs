@@ -4,9 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using SELRADEX.ServerData;
-using SELRADEX.Services;
-using SELRADEX.Utils;
+using UACI.ServerData;
+using UACI.Services;
+using UACI.Utils;
 
 namespace BRIDATRO
 {
