@@ -28,6 +28,7 @@ namespace BRIDATRO
             Controls.Add(menu);
             Name = "MDIForm";
             Text = "BRIDATRO";
+            ClientSize = new System.Drawing.Size(1024, 700);
             WindowState = FormWindowState.Maximized;
         }
 
