@@ -128,11 +128,11 @@ create function bridatro_usp_vendors_statement(p_start_date date, p_end_date dat
 returns table (vendor_id bigint, vendor_name text, txn_date date, particulars text, debit numeric, credit numeric, balance numeric)
 language sql stable as $$
     with txn as (
-        select b.vendor_id, b.bill_date as txn_date, 'Bill ' || b.bill_no as particulars, 0::numeric as debit, b.amount as credit, b.id as seq
+        select b.vendor_id, b.bill_date as txn_date, 'Bill ' || b.bill_no as particulars, 0::numeric as debit, b.amount as credit, 1 as kind, b.id as seq
         from vendor_bill b
         where b.inventory_id = any(bridatro_ids(p_inventory_ids)) and b.vendor_id = any(bridatro_ids(p_vendor_ids))
         union all
-        select p.vendor_id, p.payment_date, 'Payment ' || coalesce(p.reference, ''), p.amount, 0, p.id
+        select p.vendor_id, p.payment_date, 'Payment ' || coalesce(p.reference, ''), p.amount, 0, 2, p.id
         from vendor_payment p
         where p.inventory_id = any(bridatro_ids(p_inventory_ids)) and p.vendor_id = any(bridatro_ids(p_vendor_ids))
     ), rows as (
@@ -143,7 +143,7 @@ language sql stable as $$
         where v.id = any(bridatro_ids(p_vendor_ids))
         group by v.id, v.name
         union all
-        select t.vendor_id, v.name, t.txn_date, t.particulars, t.credit - t.debit, t.debit, t.credit, case when t.credit > 0 then 1 else 2 end, t.seq
+        select t.vendor_id, v.name, t.txn_date, t.particulars, t.credit - t.debit, t.debit, t.credit, t.kind, t.seq
         from txn t join vendor v on v.id = t.vendor_id
         where t.txn_date between p_start_date and p_end_date
     )
@@ -151,6 +151,89 @@ language sql stable as $$
            sum(amount) over (partition by vendor_id order by txn_date nulls first, kind, seq) as balance
     from rows
     order by vendor_name, vendor_id, txn_date nulls first, kind, seq
+$$;
+
+-- Per vendor Opening (bills less payments before the start), Credit (bills in the range), Debit
+-- (payments in the range) and Closing.
+create function bridatro_usp_vendors_movement(p_start_date date, p_end_date date, p_inventory_ids text, p_vendor_ids text)
+returns table (vendor_id bigint, vendor_name text, opening numeric, credit numeric, debit numeric, closing numeric)
+language sql stable as $$
+    with txn as (
+        select b.vendor_id, b.bill_date as txn_date, 0::numeric as debit, b.amount as credit
+        from vendor_bill b
+        where b.inventory_id = any(bridatro_ids(p_inventory_ids)) and b.vendor_id = any(bridatro_ids(p_vendor_ids))
+        union all
+        select p.vendor_id, p.payment_date, p.amount, 0
+        from vendor_payment p
+        where p.inventory_id = any(bridatro_ids(p_inventory_ids)) and p.vendor_id = any(bridatro_ids(p_vendor_ids))
+    ), m as (
+        select v.id as vendor_id, v.name as vendor_name,
+               coalesce(sum(t.credit - t.debit) filter (where t.txn_date < p_start_date), 0) as opening,
+               coalesce(sum(t.credit) filter (where t.txn_date between p_start_date and p_end_date), 0) as credit,
+               coalesce(sum(t.debit) filter (where t.txn_date between p_start_date and p_end_date), 0) as debit
+        from vendor v left join txn t on t.vendor_id = v.id
+        where v.id = any(bridatro_ids(p_vendor_ids))
+        group by v.id, v.name
+    )
+    select vendor_id, vendor_name, opening, credit, debit, opening + credit - debit as closing
+    from m
+    order by vendor_name, vendor_id
+$$;
+
+-- Each payment in the range, with the bill it settles if any (bill no and date empty: on account).
+create function bridatro_usp_vendors_payment(p_start_date date, p_end_date date, p_inventory_ids text, p_vendor_ids text)
+returns table (vendor_id bigint, vendor_name text, inventory_name text, payment_date date, reference text, amount numeric, bill_no text, bill_date date)
+language sql stable as $$
+    select p.vendor_id, v.name, i.name, p.payment_date, p.reference, p.amount, b.bill_no, b.bill_date
+    from vendor_payment p
+    join vendor v on v.id = p.vendor_id
+    join inventory i on i.id = p.inventory_id
+    left join vendor_bill b on b.id = p.vendor_bill_id
+    where p.inventory_id = any(bridatro_ids(p_inventory_ids)) and p.vendor_id = any(bridatro_ids(p_vendor_ids))
+      and p.payment_date between p_start_date and p_end_date
+    order by p.payment_date, v.name, p.id
+$$;
+
+-- Each bill whose payments against it leave a balance: Amount, Paid, Balance.
+create function bridatro_usp_vendors_open_bills_as_on_date(p_inventory_ids text, p_vendor_ids text)
+returns table (vendor_id bigint, vendor_name text, inventory_name text, bill_no text, bill_date date, amount numeric, paid numeric, balance numeric)
+language sql stable as $$
+    select b.vendor_id, v.name, i.name, b.bill_no, b.bill_date, b.amount, coalesce(p.paid, 0), b.amount - coalesce(p.paid, 0)
+    from vendor_bill b
+    join vendor v on v.id = b.vendor_id
+    join inventory i on i.id = b.inventory_id
+    left join (select vendor_bill_id, sum(amount) as paid from vendor_payment group by vendor_bill_id) p on p.vendor_bill_id = b.id
+    where b.inventory_id = any(bridatro_ids(p_inventory_ids)) and b.vendor_id = any(bridatro_ids(p_vendor_ids))
+      and b.amount - coalesce(p.paid, 0) > 0
+    order by v.name, b.vendor_id, b.bill_date, b.id
+$$;
+
+-- Per vendor, each bill dated on or before the date less its payments to that date, in bracket k
+-- when its age in days is above the lower bound k and at most the upper bound k (an empty bound
+-- is open); Total is all those bills' balances.
+create function bridatro_usp_vendor_ageing(p_date date, p_vendor_ids text, p_inventory_ids text,
+    p_bracket11 int, p_bracket12 int, p_bracket21 int, p_bracket22 int,
+    p_bracket31 int, p_bracket32 int, p_bracket41 int, p_bracket42 int)
+returns table (vendor_id bigint, vendor_name text, bracket1 numeric, bracket2 numeric, bracket3 numeric, bracket4 numeric, total numeric)
+language sql stable as $$
+    with bill as (
+        select b.vendor_id, p_date - b.bill_date as age,
+               b.amount - coalesce((select sum(p.amount) from vendor_payment p
+                                    where p.vendor_bill_id = b.id and p.payment_date <= p_date), 0) as balance
+        from vendor_bill b
+        where b.inventory_id = any(bridatro_ids(p_inventory_ids)) and b.vendor_id = any(bridatro_ids(p_vendor_ids))
+          and b.bill_date <= p_date
+    )
+    select v.id, v.name,
+           coalesce(sum(b.balance) filter (where (p_bracket11 is null or b.age > p_bracket11) and (p_bracket12 is null or b.age <= p_bracket12)), 0),
+           coalesce(sum(b.balance) filter (where (p_bracket21 is null or b.age > p_bracket21) and (p_bracket22 is null or b.age <= p_bracket22)), 0),
+           coalesce(sum(b.balance) filter (where (p_bracket31 is null or b.age > p_bracket31) and (p_bracket32 is null or b.age <= p_bracket32)), 0),
+           coalesce(sum(b.balance) filter (where (p_bracket41 is null or b.age > p_bracket41) and (p_bracket42 is null or b.age <= p_bracket42)), 0),
+           sum(b.balance)
+    from bill b join vendor v on v.id = b.vendor_id
+    where b.balance <> 0
+    group by v.id, v.name
+    order by v.name, v.id
 $$;
 
 -- Finished-goods stock flow reports (inward, outward, movement)

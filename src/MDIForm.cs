@@ -17,7 +17,12 @@ namespace BRIDATRO
             EmployeeTypeID = ReadSetting<int>("EmployeeTypeID");
 
             var menu = new MenuStrip { Name = "mainMenu" };
-            menu.Items.Add(Group("Vendor"));
+            menu.Items.Add(Group("Vendor",
+                Item("Vendor Statement", () => new VendorStatementForm()),
+                Item("Creditors Movement", () => new CreditorsMovementForm()),
+                Item("Vendor Payment", () => new VendorsPaymentForm()),
+                Item("Vendor Open Bills", () => new VendorsOpenBillsAsOnDateForm()),
+                Item("Vendor Ageing", () => new VendorAgeingForm())));
             menu.Items.Add(Group("Finished Goods",
                 Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
             menu.Items.Add(Group("Raw Material"));
