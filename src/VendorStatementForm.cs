@@ -1,4 +1,5 @@
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
