@@ -161,3 +161,91 @@ $$;
 
 
 -- Raw and packing material reports
+
+-- Per inventory and material of the type (material_category.material_type_id: 1 raw, 2 packing):
+-- Opening (before the start), Receipt and Issue (in the range, Issue positive) and Closing, as
+-- quantities (output type 1) or quantity x material rate (2).
+create function bridatro_material_stock_movement(p_material_type_id int, p_start_date date, p_end_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, category_name text, material_name text, unit text, opening numeric, receipt numeric, issue numeric, closing numeric)
+language sql stable as $$
+    select inventory_id, inventory_name, material_id, category_name, material_name, unit,
+           opening * factor, receipt * factor, issue * factor, (opening + receipt - issue) * factor
+    from (
+        select i.id as inventory_id, i.name as inventory_name, m.id as material_id, c.name as category_name, m.name as material_name, m.unit,
+               case when p_output_type = 2 then m.rate else 1 end as factor,
+               coalesce(sum(s.quantity) filter (where s.txn_date < p_start_date), 0) as opening,
+               coalesce(sum(s.quantity) filter (where s.txn_date >= p_start_date and s.quantity > 0), 0) as receipt,
+               coalesce(-sum(s.quantity) filter (where s.txn_date >= p_start_date and s.quantity < 0), 0) as issue
+        from material_stock s
+        join inventory i on i.id = s.inventory_id
+        join material m on m.id = s.material_id
+        join material_category c on c.id = m.material_category_id
+        where c.material_type_id = p_material_type_id
+          and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.material_id = any(bridatro_ids(p_material_ids))
+          and s.txn_date <= p_end_date
+        group by i.id, m.id, c.id
+    ) t
+    where opening <> 0 or receipt <> 0 or issue <> 0
+    order by inventory_name, inventory_id, category_name, material_name, material_id
+$$;
+
+-- Per inventory and material of the type: the stock on the date, issues taken from the oldest
+-- receipts first, split by the days each remaining receipt has been held: 0-30, 31-60, 61-90,
+-- above 90; as quantities (output type 1) or quantity x material rate (2).
+create function bridatro_material_stock_ageing_by_holding_time(p_material_type_id int, p_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, material_name text, unit text, upto30 numeric, upto60 numeric, upto90 numeric, above90 numeric, total numeric)
+language sql stable as $$
+    with stock as (
+        select s.inventory_id, s.material_id, s.txn_date, s.quantity,
+               case when p_output_type = 2 then m.rate else 1 end as factor,
+               sum(greatest(s.quantity, 0)) over (partition by s.inventory_id, s.material_id order by s.txn_date, s.id) as received,
+               -sum(least(s.quantity, 0)) over (partition by s.inventory_id, s.material_id) as issued
+        from material_stock s
+        join material m on m.id = s.material_id
+        join material_category c on c.id = m.material_category_id
+        where c.material_type_id = p_material_type_id
+          and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.material_id = any(bridatro_ids(p_material_ids))
+          and s.txn_date <= p_date
+    ), remaining as (
+        -- what is left of each receipt once the issues have used up the receipts before it
+        select inventory_id, material_id, factor, p_date - txn_date as days, greatest(least(quantity, received - issued), 0) as quantity
+        from stock
+        where quantity > 0
+    )
+    select i.id, i.name, m.id, m.name, m.unit,
+           coalesce(sum(r.quantity * r.factor) filter (where r.days <= 30), 0),
+           coalesce(sum(r.quantity * r.factor) filter (where r.days > 30 and r.days <= 60), 0),
+           coalesce(sum(r.quantity * r.factor) filter (where r.days > 60 and r.days <= 90), 0),
+           coalesce(sum(r.quantity * r.factor) filter (where r.days > 90), 0),
+           sum(r.quantity * r.factor)
+    from remaining r
+    join inventory i on i.id = r.inventory_id
+    join material m on m.id = r.material_id
+    group by i.id, m.id
+    having sum(r.quantity) > 0
+    order by i.name, i.id, m.name, m.id
+$$;
+
+create function bridatro_usp_rmstock_movement(p_start_date date, p_end_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, category_name text, material_name text, unit text, opening numeric, receipt numeric, issue numeric, closing numeric)
+language sql stable as $$
+    select * from bridatro_material_stock_movement(1, p_start_date, p_end_date, p_output_type, p_inventory_ids, p_material_ids)
+$$;
+
+create function bridatro_usp_rmstock_ageing_by_holding_time(p_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, material_name text, unit text, upto30 numeric, upto60 numeric, upto90 numeric, above90 numeric, total numeric)
+language sql stable as $$
+    select * from bridatro_material_stock_ageing_by_holding_time(1, p_date, p_output_type, p_inventory_ids, p_material_ids)
+$$;
+
+create function bridatro_usp_pmstock_movement(p_start_date date, p_end_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, category_name text, material_name text, unit text, opening numeric, receipt numeric, issue numeric, closing numeric)
+language sql stable as $$
+    select * from bridatro_material_stock_movement(2, p_start_date, p_end_date, p_output_type, p_inventory_ids, p_material_ids)
+$$;
+
+create function bridatro_usp_pmstock_ageing_by_holding_time(p_date date, p_output_type int, p_inventory_ids text, p_material_ids text)
+returns table (inventory_id bigint, inventory_name text, material_id bigint, material_name text, unit text, upto30 numeric, upto60 numeric, upto90 numeric, above90 numeric, total numeric)
+language sql stable as $$
+    select * from bridatro_material_stock_ageing_by_holding_time(2, p_date, p_output_type, p_inventory_ids, p_material_ids)
+$$;

@@ -20,8 +20,12 @@ namespace BRIDATRO
             menu.Items.Add(Group("Vendor"));
             menu.Items.Add(Group("Finished Goods",
                 Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
-            menu.Items.Add(Group("Raw Material"));
-            menu.Items.Add(Group("Packing Material"));
+            menu.Items.Add(Group("Raw Material",
+                Item("RM Stock Movement", () => new RMStockMovementForm()),
+                Item("RM Ageing by Holding Time", () => new RMAgeingByHoldingTimeForm())));
+            menu.Items.Add(Group("Packing Material",
+                Item("PM Stock Movement", () => new PMStockMovementForm()),
+                Item("PM Ageing by Holding Time", () => new PMAgeingByHoldingTimeForm())));
 
             IsMdiContainer = true;
             MainMenuStrip = menu;
