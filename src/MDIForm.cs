@@ -25,8 +25,12 @@ namespace BRIDATRO
                 Item("Vendor Ageing", () => new VendorAgeingForm())));
             menu.Items.Add(Group("Finished Goods",
                 Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
-            menu.Items.Add(Group("Raw Material"));
-            menu.Items.Add(Group("Packing Material"));
+            menu.Items.Add(Group("Raw Material",
+                Item("RM Stock Movement", () => new RMStockMovementForm()),
+                Item("RM Ageing by Holding Time", () => new RMAgeingByHoldingTimeForm())));
+            menu.Items.Add(Group("Packing Material",
+                Item("PM Stock Movement", () => new PMStockMovementForm()),
+                Item("PM Ageing by Holding Time", () => new PMAgeingByHoldingTimeForm())));
 
             IsMdiContainer = true;
             MainMenuStrip = menu;
