@@ -10,7 +10,6 @@ using Microsoft.Reporting.WinForms;
 
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinEditors;
 
 using UACI.Services;

@@ -1,5 +1,4 @@
 using Infragistics.Win.UltraWinGrid;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
