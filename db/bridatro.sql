@@ -155,6 +155,68 @@ $$;
 
 -- Finished-goods stock flow reports (inward, outward, movement)
 
+-- Each receipt (quantity > 0) in the range; output type 2 gives quantity x product rate.
+create function bridatro_usp_fgstock_inward(p_start_date date, p_end_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text,
+               txn_date date, batch_no text, mfg_date date, exp_date date, quantity numeric)
+language sql stable as $$
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           s.txn_date, s.batch_no, s.mfg_date, s.exp_date,
+           s.quantity * case when p_output_type = 2 then p.rate else 1 end
+    from fg_stock s
+    join inventory i on i.id = s.inventory_id
+    join product p on p.id = s.product_id
+    where s.quantity > 0 and s.txn_date between p_start_date and p_end_date
+      and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+    order by i.name, i.id, p.name, p.id, s.txn_date, s.id
+$$;
+
+-- Each dispatch (quantity < 0) in the range with its customer, shown as a positive figure.
+create function bridatro_usp_fgstock_outward(p_start_date date, p_end_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text,
+               txn_date date, batch_no text, customer_id bigint, customer_name text, quantity numeric)
+language sql stable as $$
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           s.txn_date, s.batch_no, c.id, c.name,
+           -s.quantity * case when p_output_type = 2 then p.rate else 1 end
+    from fg_stock s
+    join inventory i on i.id = s.inventory_id
+    join product p on p.id = s.product_id
+    left join customer c on c.id = s.customer_id
+    where s.quantity < 0 and s.txn_date between p_start_date and p_end_date
+      and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+    order by i.name, i.id, p.name, p.id, s.txn_date, s.id
+$$;
+
+-- Per inventory and product: Opening (before the start), Inward and Outward (positive) in the
+-- range, Closing = Opening + Inward - Outward; pairs with nothing to show are left out.
+create function bridatro_usp_fgstock_movement(p_start_date date, p_end_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text,
+               opening numeric, inward numeric, outward numeric, closing numeric)
+language sql stable as $$
+    with txn as (
+        select s.inventory_id, s.product_id, s.txn_date, s.quantity,
+               s.quantity * case when p_output_type = 2 then p.rate else 1 end as amount
+        from fg_stock s join product p on p.id = s.product_id
+        where s.txn_date <= p_end_date
+          and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+    ), totals as (
+        select inventory_id, product_id,
+               coalesce(sum(amount) filter (where txn_date < p_start_date), 0) as opening,
+               coalesce(sum(amount) filter (where txn_date >= p_start_date and quantity > 0), 0) as inward,
+               coalesce(-sum(amount) filter (where txn_date >= p_start_date and quantity < 0), 0) as outward
+        from txn
+        group by inventory_id, product_id
+    )
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           t.opening, t.inward, t.outward, t.opening + t.inward - t.outward
+    from totals t
+    join inventory i on i.id = t.inventory_id
+    join product p on p.id = t.product_id
+    where t.opening <> 0 or t.inward <> 0 or t.outward <> 0
+    order by i.name, i.id, p.name, p.id
+$$;
+
 
 -- Finished-goods stock position reports (as on date, batch info, ageing, FIFO exception)
 

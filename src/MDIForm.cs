@@ -19,7 +19,10 @@ namespace BRIDATRO
             var menu = new MenuStrip { Name = "mainMenu" };
             menu.Items.Add(Group("Vendor"));
             menu.Items.Add(Group("Finished Goods",
-                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
+                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm()),
+                Item("FG Stock Inward", () => new FGStockInWardForm()),
+                Item("FG Stock Outward", () => new FGStockOutWardForm()),
+                Item("FG Stock Movement", () => new FGStockMovementForm())));
             menu.Items.Add(Group("Raw Material"));
             menu.Items.Add(Group("Packing Material"));
 
