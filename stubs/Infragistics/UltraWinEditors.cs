@@ -114,10 +114,11 @@ namespace Infragistics.Win.UltraWinEditors
         private Appearance appearance;
         private CheckState reportedState;
 
-        /// <summary>Applies the font. (It hides CheckBox.Appearance, the button-or-box look.)</summary>
+        /// <summary>Applies the font. (It hides CheckBox.Appearance, the button-or-box look.) Never
+        /// null: a form may set Appearance.FontData without assigning an Appearance first.</summary>
         public new Appearance Appearance
         {
-            get { return appearance; }
+            get { return appearance ?? (appearance = new Appearance()); }
             set
             {
                 appearance = value;
