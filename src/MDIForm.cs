@@ -24,7 +24,10 @@ namespace BRIDATRO
                 Item("Vendor Open Bills", () => new VendorsOpenBillsAsOnDateForm()),
                 Item("Vendor Ageing", () => new VendorAgeingForm())));
             menu.Items.Add(Group("Finished Goods",
-                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
+                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm()),
+                Item("FG Stock Inward", () => new FGStockInWardForm()),
+                Item("FG Stock Outward", () => new FGStockOutWardForm()),
+                Item("FG Stock Movement", () => new FGStockMovementForm())));
             menu.Items.Add(Group("Raw Material",
                 Item("RM Stock Movement", () => new RMStockMovementForm()),
                 Item("RM Ageing by Holding Time", () => new RMAgeingByHoldingTimeForm())));
