@@ -158,6 +158,96 @@ $$;
 
 -- Finished-goods stock position reports (as on date, batch info, ageing, FIFO exception)
 
+-- Per inventory and product: the stock on the date (transactions up to and including it);
+-- pairs with no stock are left out. Output type 2 gives quantity x product rate.
+create function bridatro_usp_fgstock_closing(p_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text, closing numeric)
+language sql stable as $$
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           sum(s.quantity) * case when p_output_type = 2 then p.rate else 1 end
+    from fg_stock s
+    join inventory i on i.id = s.inventory_id
+    join product p on p.id = s.product_id
+    where s.txn_date <= p_date
+      and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+    group by i.id, i.name, p.id, p.name, p.pack_size, p.rate
+    having sum(s.quantity) <> 0
+    order by i.name, i.id, p.name, p.id
+$$;
+
+-- The same per batch, with its batch no, mfg and exp dates.
+create function bridatro_usp_fgstock_as_on_date(p_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text,
+               batch_no text, mfg_date date, exp_date date, closing numeric)
+language sql stable as $$
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           s.batch_no, s.mfg_date, s.exp_date,
+           sum(s.quantity) * case when p_output_type = 2 then p.rate else 1 end
+    from fg_stock s
+    join inventory i on i.id = s.inventory_id
+    join product p on p.id = s.product_id
+    where s.txn_date <= p_date
+      and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+    group by i.id, i.name, p.id, p.name, p.pack_size, p.rate, s.batch_no, s.mfg_date, s.exp_date
+    having sum(s.quantity) <> 0
+    order by i.name, i.id, p.name, p.id, s.mfg_date, s.batch_no
+$$;
+
+-- Each batch in stock on the date, its stock in one column by the share of its shelf life
+-- (exp - mfg) gone by at the date: up to 25%, above 25 up to 50, above 50 up to 75, above 75.
+create function bridatro_usp_fgstock_ageing_by_shelf_life(p_date date, p_output_type int, p_show_packing_size boolean, p_inventory_ids text, p_product_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, pack_size text,
+               batch_no text, mfg_date date, exp_date date, upto25 numeric, upto50 numeric, upto75 numeric, above75 numeric)
+language sql stable as $$
+    with batch as (
+        select s.inventory_id, s.product_id, s.batch_no, s.mfg_date, s.exp_date,
+               sum(s.quantity) * case when p_output_type = 2 then p.rate else 1 end as stock,
+               p_date - s.mfg_date as gone, s.exp_date - s.mfg_date as shelf_life
+        from fg_stock s join product p on p.id = s.product_id
+        where s.txn_date <= p_date
+          and s.inventory_id = any(bridatro_ids(p_inventory_ids)) and s.product_id = any(bridatro_ids(p_product_ids))
+        group by s.inventory_id, s.product_id, p.rate, s.batch_no, s.mfg_date, s.exp_date
+        having sum(s.quantity) > 0
+    )
+    select i.id, i.name, p.id, p.name, case when p_show_packing_size then p.pack_size end,
+           b.batch_no, b.mfg_date, b.exp_date,
+           case when 4 * b.gone <= b.shelf_life then b.stock else 0 end,
+           case when 4 * b.gone > b.shelf_life and 2 * b.gone <= b.shelf_life then b.stock else 0 end,
+           case when 2 * b.gone > b.shelf_life and 4 * b.gone <= 3 * b.shelf_life then b.stock else 0 end,
+           case when 4 * b.gone > 3 * b.shelf_life then b.stock else 0 end
+    from batch b
+    join inventory i on i.id = b.inventory_id
+    join product p on p.id = b.product_id
+    order by i.name, i.id, p.name, p.id, b.mfg_date, b.batch_no
+$$;
+
+-- Each dispatch on the date of a batch while an older batch (earlier mfg date) of the same
+-- product still had stock in that inventory before that day; the oldest such batch is named.
+create function bridatro_usp_fgstock_fifo_exception(p_date date, p_inventory_ids text)
+returns table (inventory_id bigint, inventory_name text, product_id bigint, product_name text, txn_date date,
+               batch_no text, mfg_date date, customer_id bigint, customer_name text, quantity numeric,
+               older_batch_no text, older_mfg_date date)
+language sql stable as $$
+    select i.id, i.name, p.id, p.name, s.txn_date, s.batch_no, s.mfg_date, c.id, c.name, -s.quantity,
+           o.batch_no, o.mfg_date
+    from fg_stock s
+    join inventory i on i.id = s.inventory_id
+    join product p on p.id = s.product_id
+    left join customer c on c.id = s.customer_id
+    join lateral (
+        select b.batch_no, b.mfg_date
+        from fg_stock b
+        where b.inventory_id = s.inventory_id and b.product_id = s.product_id
+          and b.mfg_date < s.mfg_date and b.txn_date < p_date
+        group by b.batch_no, b.mfg_date
+        having sum(b.quantity) > 0
+        order by b.mfg_date, b.batch_no
+        limit 1
+    ) o on true
+    where s.quantity < 0 and s.txn_date = p_date and s.inventory_id = any(bridatro_ids(p_inventory_ids))
+    order by i.name, i.id, p.name, p.id, s.id
+$$;
+
 
 
 -- Raw and packing material reports

@@ -19,7 +19,11 @@ namespace BRIDATRO
             var menu = new MenuStrip { Name = "mainMenu" };
             menu.Items.Add(Group("Vendor"));
             menu.Items.Add(Group("Finished Goods",
-                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm())));
+                Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm()),
+                Item("FG Stock As On Date", () => new FGStockAsOnDateForm()),
+                Item("FG Stock As On Date With Batch Info", () => new FGStockAsOnDateWithBatchInfoForm()),
+                Item("FG Ageing By Shelf Life", () => new FGAgeingByShelfLifeForm()),
+                Item("FG FIFO Exception", () => new FGFifoExceptionForm())));
             menu.Items.Add(Group("Raw Material"));
             menu.Items.Add(Group("Packing Material"));
 
