@@ -14,7 +14,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Infragistics.Win.UltraWinGrid;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using UACI.Utils;
 using UACI.ServerData;
 using UACI.Services;

@@ -7,7 +7,6 @@
  * report receives just the date, output type, packing flag, inventory IDs and product IDs.
  */
 using Infragistics.Win.UltraWinGrid;
-using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections;
