@@ -27,7 +27,11 @@ namespace BRIDATRO
                 Item("FG Short Shelf Life vs Dispatch", () => new FGShortShelfLifevsDispatchReportForm()),
                 Item("FG Stock Inward", () => new FGStockInWardForm()),
                 Item("FG Stock Outward", () => new FGStockOutWardForm()),
-                Item("FG Stock Movement", () => new FGStockMovementForm())));
+                Item("FG Stock Movement", () => new FGStockMovementForm()),
+                Item("FG Stock As On Date", () => new FGStockAsOnDateForm()),
+                Item("FG Stock As On Date With Batch Info", () => new FGStockAsOnDateWithBatchInfoForm()),
+                Item("FG Ageing By Shelf Life", () => new FGAgeingByShelfLifeForm()),
+                Item("FG FIFO Exception", () => new FGFifoExceptionForm())));
             menu.Items.Add(Group("Raw Material",
                 Item("RM Stock Movement", () => new RMStockMovementForm()),
                 Item("RM Ageing by Holding Time", () => new RMAgeingByHoldingTimeForm())));
