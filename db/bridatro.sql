@@ -300,7 +300,6 @@ language sql stable as $$
     order by i.name, i.id, p.name, p.id
 $$;
 
-
 -- Finished-goods stock position reports (as on date, batch info, ageing, FIFO exception)
 
 -- Per inventory and product: the stock on the date (transactions up to and including it);
@@ -392,8 +391,6 @@ language sql stable as $$
     where s.quantity < 0 and s.txn_date = p_date and s.inventory_id = any(bridatro_ids(p_inventory_ids))
     order by i.name, i.id, p.name, p.id, s.id
 $$;
-
-
 
 -- Raw and packing material reports
 

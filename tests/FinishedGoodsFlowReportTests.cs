@@ -8,28 +8,8 @@ using Xunit;
 
 namespace BRIDATRO.Tests
 {
-    public class FinishedGoodsFlowReportTests
+    public class FinishedGoodsFlowReportTests : FinishedGoodsFixture
     {
-        private long employee, plant, depot, alpha, beta, customer;
-
-        /// <summary>
-        /// The signed-in employee with two inventories (Depot, Plant), one normal category with
-        /// two products (Alpha: rate 2.5, pack 10 x 1 kg; Beta: rate 4, pack 5 L), one customer.
-        /// </summary>
-        public FinishedGoodsFlowReportTests()
-        {
-            TestDatabase.Reset();
-            employee = TestDatabase.Insert("employee", "name", "Asha", "employee_type_id", 1);
-            plant = TestDatabase.Insert("inventory", "name", "Plant", "inventory_type_id", 1);
-            depot = TestDatabase.Insert("inventory", "name", "Depot", "inventory_type_id", 2);
-            TestDatabase.Insert("employee_inventory", "employee_id", employee, "inventory_id", plant);
-            TestDatabase.Insert("employee_inventory", "employee_id", employee, "inventory_id", depot);
-            long category = TestDatabase.Insert("product_category", "name", "Tonics");
-            alpha = TestDatabase.Insert("product", "product_category_id", category, "name", "Alpha", "pack_size", "10 x 1 kg", "rate", 2.5m);
-            beta = TestDatabase.Insert("product", "product_category_id", category, "name", "Beta", "pack_size", "5 L", "rate", 4m);
-            customer = TestDatabase.Insert("customer", "name", "Metro Stores");
-        }
-
         private void Stock(long inventory, long product, int month, int day, decimal quantity, string batch = "B1")
         {
             TestDatabase.Insert("fg_stock", "inventory_id", inventory, "product_id", product, "batch_no", batch,
@@ -55,18 +35,18 @@ namespace BRIDATRO.Tests
         [Fact]
         public void InwardShowsEachReceiptFromStartToEndDate()
         {
-            Stock(plant, alpha, 2, 29, 100);
-            Stock(plant, alpha, 3, 1, 50, "B2");
-            Stock(plant, alpha, 3, 15, -30);
-            Stock(plant, alpha, 3, 31, 20, "B3");
-            Stock(plant, alpha, 4, 1, 40);
-            Stock(depot, beta, 3, 10, 7);
+            Stock(plant, aspirin, 2, 29, 100);
+            Stock(plant, aspirin, 3, 1, 50, "B2");
+            Stock(plant, aspirin, 3, 15, -30);
+            Stock(plant, aspirin, 3, 31, 20, "B3");
+            Stock(plant, aspirin, 4, 1, 40);
+            Stock(depot, syrup, 3, 10, 7);
 
             var viewer = Driver.Preview(Open<FGStockInWardForm>("FG Stock Inward"));
 
             Assert.Equal("Date Range: 01/03/2024 - 31/03/2024", Driver.Heading(viewer));
             var rows = Driver.Rows<bridatro_usp_fgstock_inward_Result>(viewer);
-            Assert.Equal(new[] { "Depot Beta 10/03 7", "Plant Alpha 01/03 50", "Plant Alpha 31/03 20" },
+            Assert.Equal(new[] { "Depot Syrup 10/03 7", "Plant Aspirin 01/03 50", "Plant Aspirin 31/03 20" },
                 rows.Select(r => string.Format("{0} {1} {2:dd/MM} {3:0.##}", r.InventoryName, r.ProductName, r.TxnDate, r.Quantity)));
             Assert.Equal("B2", rows[1].BatchNo);
             Assert.Equal(new DateTime(2024, 1, 5), rows[1].MfgDate);
@@ -77,29 +57,29 @@ namespace BRIDATRO.Tests
         [Fact]
         public void OutwardShowsEachDispatchInTheRangeAsPositiveWithItsCustomer()
         {
-            Stock(plant, alpha, 2, 29, -1);
-            Stock(plant, alpha, 3, 1, -30);
-            Stock(plant, alpha, 3, 10, 80);
-            Stock(plant, alpha, 3, 31, -5);
-            Stock(plant, alpha, 4, 1, -9);
+            Stock(plant, aspirin, 2, 29, -1);
+            Stock(plant, aspirin, 3, 1, -30);
+            Stock(plant, aspirin, 3, 10, 80);
+            Stock(plant, aspirin, 3, 31, -5);
+            Stock(plant, aspirin, 4, 1, -9);
 
             var viewer = Driver.Preview(Open<FGStockOutWardForm>("FG Stock Outward"));
 
             Assert.Equal("Date Range: 01/03/2024 - 31/03/2024", Driver.Heading(viewer));
-            Assert.Equal(new[] { "Plant Alpha 01/03 B1 Metro Stores 30", "Plant Alpha 31/03 B1 Metro Stores 5" },
+            Assert.Equal(new[] { "Plant Aspirin 01/03 B1 City Pharma 30", "Plant Aspirin 31/03 B1 City Pharma 5" },
                 Driver.Rows<bridatro_usp_fgstock_outward_Result>(viewer).Select(r => string.Format("{0} {1} {2:dd/MM} {3} {4} {5:0.##}",
                     r.InventoryName, r.ProductName, r.TxnDate, r.BatchNo, r.CustomerName, r.Quantity)));
         }
 
         private void MovementStock()
         {
-            Stock(plant, alpha, 2, 29, 100);
-            Stock(plant, alpha, 3, 1, 50);
-            Stock(plant, alpha, 3, 15, -30);
-            Stock(plant, alpha, 3, 31, -5);
-            Stock(plant, alpha, 4, 1, 20);
-            Stock(plant, beta, 2, 1, 10);
-            Stock(depot, beta, 3, 10, 7);
+            Stock(plant, aspirin, 2, 29, 100);
+            Stock(plant, aspirin, 3, 1, 50);
+            Stock(plant, aspirin, 3, 15, -30);
+            Stock(plant, aspirin, 3, 31, -5);
+            Stock(plant, aspirin, 4, 1, 20);
+            Stock(plant, syrup, 2, 1, 10);
+            Stock(depot, syrup, 3, 10, 7);
         }
 
         private static string[] Movement(ViewerForm viewer)
@@ -116,7 +96,7 @@ namespace BRIDATRO.Tests
             var viewer = Driver.Preview(Open<FGStockMovementForm>("FG Stock Movement"));
 
             Assert.Equal("Date Range: 01/03/2024 - 31/03/2024", Driver.Heading(viewer));
-            Assert.Equal(new[] { "Depot Beta - 0 7 0 7", "Plant Alpha - 100 50 35 115", "Plant Beta - 10 0 0 10" }, Movement(viewer));
+            Assert.Equal(new[] { "Depot Syrup - 0 7 0 7", "Plant Aspirin - 100 50 35 115", "Plant Syrup - 10 0 0 10" }, Movement(viewer));
         }
 
         [Fact]
@@ -129,22 +109,22 @@ namespace BRIDATRO.Tests
 
             var viewer = Driver.Preview(screen);
 
-            Assert.Equal(new[] { "Depot Beta 5 L 0 28 0 28", "Plant Alpha 10 x 1 kg 250 125 87.5 287.5", "Plant Beta 5 L 40 0 0 40" }, Movement(viewer));
+            Assert.Equal(new[] { "Depot Syrup 100ml 0 28 0 28", "Plant Aspirin 10x10 250 125 87.5 287.5", "Plant Syrup 100ml 40 0 0 40" }, Movement(viewer));
         }
 
         [Fact]
         public void InwardShowsOnlyTheTickedInventoriesAndProducts()
         {
-            Stock(plant, alpha, 3, 5, 1);
-            Stock(plant, beta, 3, 5, 2);
-            Stock(depot, alpha, 3, 5, 3);
+            Stock(plant, aspirin, 3, 5, 1);
+            Stock(plant, syrup, 3, 5, 2);
+            Stock(depot, aspirin, 3, 5, 3);
             var screen = Open<FGStockInWardForm>("FG Stock Inward");
             Untick(screen, "ugInventories", "Depot");
-            Untick(screen, "ugProducts", "Beta");
+            Untick(screen, "ugProducts", "Syrup");
 
             var viewer = Driver.Preview(screen);
 
-            Assert.Equal(new[] { "Plant Alpha 1" }, Driver.Rows<bridatro_usp_fgstock_inward_Result>(viewer)
+            Assert.Equal(new[] { "Plant Aspirin 1" }, Driver.Rows<bridatro_usp_fgstock_inward_Result>(viewer)
                 .Select(r => string.Format("{0} {1} {2:0.##}", r.InventoryName, r.ProductName, r.Quantity)));
         }
     }

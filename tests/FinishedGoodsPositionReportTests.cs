@@ -8,28 +8,8 @@ using Xunit;
 
 namespace BRIDATRO.Tests
 {
-    public class FinishedGoodsPositionReportTests
+    public class FinishedGoodsPositionReportTests : FinishedGoodsFixture
     {
-        private long employee, plant, depot, aspirin, syrup, customer;
-
-        /// <summary>
-        /// An employee linked to a factory and a depot, one normal category with two products and
-        /// a customer; no stock yet.
-        /// </summary>
-        public FinishedGoodsPositionReportTests()
-        {
-            TestDatabase.Reset();
-            employee = TestDatabase.Insert("employee", "name", "Asha", "employee_type_id", 1);
-            plant = TestDatabase.Insert("inventory", "name", "Plant", "inventory_type_id", 1);
-            depot = TestDatabase.Insert("inventory", "name", "Depot", "inventory_type_id", 2);
-            TestDatabase.Insert("employee_inventory", "employee_id", employee, "inventory_id", plant);
-            TestDatabase.Insert("employee_inventory", "employee_id", employee, "inventory_id", depot);
-            long category = TestDatabase.Insert("product_category", "name", "Tablets");
-            aspirin = TestDatabase.Insert("product", "product_category_id", category, "name", "Aspirin", "pack_size", "10x10", "rate", 2.5m);
-            syrup = TestDatabase.Insert("product", "product_category_id", category, "name", "Syrup", "pack_size", "100ml", "rate", 4m);
-            customer = TestDatabase.Insert("customer", "name", "City Pharma");
-        }
-
         private static DateTime D(string date)
         {
             return DateTime.ParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -38,12 +18,8 @@ namespace BRIDATRO.Tests
         /// <summary>A receipt (quantity > 0) or, with a customer, a dispatch (quantity &lt; 0).</summary>
         private void Stock(long inventory, long product, string batch, string mfg, string exp, string txn, decimal quantity, long? to = null)
         {
-            if (to == null)
-                TestDatabase.Insert("fg_stock", "inventory_id", inventory, "product_id", product, "batch_no", batch,
-                    "mfg_date", D(mfg), "exp_date", D(exp), "txn_date", D(txn), "quantity", quantity);
-            else
-                TestDatabase.Insert("fg_stock", "inventory_id", inventory, "product_id", product, "batch_no", batch,
-                    "mfg_date", D(mfg), "exp_date", D(exp), "txn_date", D(txn), "quantity", quantity, "customer_id", to.Value);
+            TestDatabase.Insert("fg_stock", "inventory_id", inventory, "product_id", product, "batch_no", batch,
+                "mfg_date", D(mfg), "exp_date", D(exp), "txn_date", D(txn), "quantity", quantity, "customer_id", to);
         }
 
         private string Ids(params long[] ids)
