@@ -545,7 +545,7 @@ namespace BRIDATRO
             this.Controls.Add(this.panelBody);
             this.Controls.Add(this.uPanelBottom);
             this.Name = "VendorsPaymentForm";
-            this.Text = "Creditor’s Payment";
+            this.Text = "Creditor’s Statement";
             this.Load += new System.EventHandler(this.VendorsPaymentForm_Load);
             this.Controls.SetChildIndex(this.uPanelBottom, 0);
             this.Controls.SetChildIndex(this.panelBody, 0);
