@@ -63,6 +63,20 @@ namespace BRIDATRO.Tests
         }
 
         [Fact]
+        public void AgeBracketBoxesTakeDigitsBackspaceAndPointOnly()
+        {
+            var screen = Driver.OpenFromMenu<VendorAgeingForm>(Driver.StartMainWindow(), "Vendor", "Vendor Ageing");
+            var box = Driver.Control<UltraTextEditor>(screen, "uTxtAgeBracket11");
+            var onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (var key in new[] { Tuple.Create('7', false), Tuple.Create('\b', false), Tuple.Create('.', false), Tuple.Create('a', true), Tuple.Create('-', true) })
+            {
+                var press = new KeyPressEventArgs(key.Item1);
+                onKeyPress.Invoke(box, new object[] { press });
+                Assert.Equal(key.Item2, press.Handled);
+            }
+        }
+
+        [Fact]
         public void ACancelledFilePickerLeavesTheText()
         {
             var screen = OpenScreen();
