@@ -86,11 +86,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindVendors();
             }
-
-            // Runs on any cell click, not only the checkbox, and reloads the vendors, which resets
-            // every vendor tick to checked.
-            BindVendors();
         }
 
         private void chkInventories_CheckStateChanged(object sender, EventArgs e)

@@ -89,10 +89,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindProducts();
             }
-            // Runs on any cell click, not only checkbox clicks, so clicking a category name also
-            // reloads the products and discards manual product picks.
-            BindProducts();
         }
 
         private void BindProducts()

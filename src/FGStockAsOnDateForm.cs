@@ -90,11 +90,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindProducts();
             }
-
-            // This runs on any cell click, not only check-box clicks, so clicking a category name
-            // also reloads the products.
-            BindProducts();
         }
 
         private void BindProducts()

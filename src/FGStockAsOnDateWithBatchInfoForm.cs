@@ -87,10 +87,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindProducts();
             }
-            // This runs on any cell click, not only checkbox clicks, so products are reloaded each
-            // time.
-            BindProducts();
         }
 
         private void BindProducts()

@@ -81,11 +81,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindProducts();
             }
-
-            // Products are rebuilt after any click in the category grid, even a click on a name
-            // cell.
-            BindProducts();
         }
 
         private void BindProducts()

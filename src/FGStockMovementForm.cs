@@ -115,9 +115,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindProducts();
             }
-
-            BindProducts();
         }
 
         private void BindProducts()

@@ -113,9 +113,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindProducts();
             }
-
-            BindProducts();
         }
         /// <summary>
         /// Collects the IDs of ticked categories and reloads products for them. The header is set

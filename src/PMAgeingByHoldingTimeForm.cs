@@ -86,11 +86,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindMaterials();
             }
-
-            // This runs after any click in the grid, not only on the checkbox. It reloads the
-            // materials and rechecks them all, so earlier material choices are lost.
-            BindMaterials();
         }
 
         private void BindMaterials()

@@ -90,10 +90,8 @@ namespace BRIDATRO
                 bool check = (bool)e.Cell.Value;
                 if (check) e.Cell.SetValue(false, true);
                 else e.Cell.SetValue(true, true);
+                BindMaterials();
             }
-            // This runs on any category cell click, not only the checkbox. The material list is
-            // then reloaded and fully re-checked, so any manual material choices are lost.
-            BindMaterials();
         }
         private void BindMaterials()
         {

@@ -72,10 +72,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                this.BindMaterials();
             }
-            // This runs on a click in any cell, so the materials list is reloaded and rechecked
-            // even when no category changed.
-            this.BindMaterials();
         }
 
         private void BindMaterials()

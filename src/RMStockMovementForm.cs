@@ -98,11 +98,8 @@ namespace BRIDATRO
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
+                BindMaterials();
             }
-
-            // Runs on every cell click, not only on checkbox toggles, so clicking a category name
-            // also reloads the materials.
-            BindMaterials();
         }
 
         /// <summary>

@@ -94,10 +94,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindVendors();
             }
-            // This runs for a click on any cell, not only the checkbox, so any click reloads
-            // vendors and re-ticks them all.
-            BindVendors();
         }
 
         private void chkInventories_CheckStateChanged(object sender, EventArgs e)

@@ -65,11 +65,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                BindVendors();
             }
-
-            // Any click in this grid, not only on a checkbox, reloads the vendor list and re-ticks
-            // all vendors, so manual vendor choices are lost.
-            BindVendors();
         }
 
         private void chkInventories_CheckStateChanged(object sender, EventArgs e)

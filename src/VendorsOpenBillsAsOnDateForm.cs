@@ -90,10 +90,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(false, true);
                 }
+                BindVendors();
             }
-            // Any click in the inventory grid reloads the vendor list and re-ticks all vendors, so
-            // earlier vendor picks are lost.
-            BindVendors();
         }
         private void chkInventories_CheckStateChanged(object sender, EventArgs e)
         {

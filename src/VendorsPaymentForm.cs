@@ -92,10 +92,8 @@ namespace BRIDATRO
                 {
                     e.Cell.SetValue(true, true);
                 }
+                this.BindVendors();
             }
-            // Any inventory click reloads the vendor list and re-checks all vendors, so earlier
-            // vendor choices are lost.
-            this.BindVendors();
         }
 
         private void chkInventories_CheckStateChanged(object sender, EventArgs e)
