@@ -137,11 +137,6 @@ namespace BRIDATRO
 
         private void uBtnPreview_Click(object sender, EventArgs e)
         {
-            // BackgroundWorker throws if started while busy. The button stays disabled until
-            // RunWorkerCompleted re-enables it.
-            uBtnPreview.Enabled = false;
-            pictureBoxLoader.Visible = lblLoaderMsg.Visible = true;
-
             DateTime? Date = Common.ConvertToDateStart(uTxtDate.Text);
             string[] InventoryIds = ugInventories.Rows.Where(r => (bool)r.Cells["Check"].Value).Select(r => Convert.ToString(r.Cells["ID"].Value)).ToArray();
             // Rows hidden by the name search are left out, so the search also narrows the report.
@@ -204,6 +199,10 @@ namespace BRIDATRO
             object[] arguments = { Date, Inventories, Vendors, 
                 AgeBracket11, AgeBracket12, AgeBracket21, AgeBracket22, 
                 AgeBracket31, AgeBracket32, AgeBracket41, AgeBracket42 };
+            // BackgroundWorker throws if started while busy. The button stays disabled until
+            // RunWorkerCompleted re-enables it.
+            uBtnPreview.Enabled = false;
+            pictureBoxLoader.Visible = lblLoaderMsg.Visible = true;
             bgWorker.RunWorkerAsync(arguments);
         }
 
