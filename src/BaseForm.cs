@@ -122,11 +122,13 @@ namespace BRIDATRO
 
         protected void txtFile_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
-            var openFileDialog = new OpenFileDialog();
-            // A cancelled dialog leaves the text as it was. The sender must be an UltraTextEditor.
-            if (openFileDialog.ShowDialog(this) != DialogResult.Cancel)
+            using (var openFileDialog = new OpenFileDialog())
             {
-                ((UltraTextEditor)sender).Text = openFileDialog.FileName;
+                // A cancelled dialog leaves the text as it was. The sender must be an UltraTextEditor.
+                if (openFileDialog.ShowDialog(this) != DialogResult.Cancel)
+                {
+                    ((UltraTextEditor)sender).Text = openFileDialog.FileName;
+                }
             }
         }
 
