@@ -287,7 +287,7 @@ namespace BRIDATRO
             _Control.DataBind();
         }
 
-        public void LoadCusromersByExecutives(int ExecutiveLevel, long[] ExecutiveIds, UltraGrid _Control)
+        public void LoadCustomersByExecutives(int ExecutiveLevel, long[] ExecutiveIds, UltraGrid _Control)
         {
             List<ListItem<long, string>> _Customers = UACI.Services.CustomerService.GetAllActiveByEmployees(ExecutiveLevel, ExecutiveIds).Select(r => new ListItem<long, string>(r.ID, r.Name)).ToList();
             _Control.DataSource = _Customers;

@@ -122,8 +122,8 @@ namespace BRIDATRO
                 // Show the row again first so that shortening the search brings back rows hidden
                 // earlier. An empty search matches every row.
                 row.Hidden = false;
-                string productName = Convert.ToString(row.Cells["Name"].Value);
-                if (!(productName.StartsWith(uTxtVendorSearch.Text, StringComparison.OrdinalIgnoreCase)))
+                string vendorName = Convert.ToString(row.Cells["Name"].Value);
+                if (!(vendorName.StartsWith(uTxtVendorSearch.Text, StringComparison.OrdinalIgnoreCase)))
                 {
                     row.Hidden = true;
                 }

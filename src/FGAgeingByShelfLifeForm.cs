@@ -80,8 +80,8 @@ namespace BRIDATRO
             // here by hand.
             if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
             {
-                bool cheked = (bool)e.Cell.Value;
-                if (cheked)
+                bool isChecked = (bool)e.Cell.Value;
+                if (isChecked)
                 {
                     e.Cell.SetValue(false, true);
                 }
@@ -110,8 +110,8 @@ namespace BRIDATRO
         {
             if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
             {
-                bool cheked = (bool)e.Cell.Value;
-                if (cheked)
+                bool isChecked = (bool)e.Cell.Value;
+                if (isChecked)
                 {
                     e.Cell.SetValue(false, true);
                 }
@@ -126,8 +126,8 @@ namespace BRIDATRO
         {
             if (e.Cell.StyleResolved == ColumnStyle.CheckBox)
             {
-                bool cheked = (bool)e.Cell.Value;
-                if (cheked)
+                bool isChecked = (bool)e.Cell.Value;
+                if (isChecked)
                 {
                     e.Cell.SetValue(false, true);
                 }
@@ -200,12 +200,12 @@ namespace BRIDATRO
 
         protected LocalReportSourceAndParams GetReportObjects(DateTime? Date, int OutputType, bool ShowPackingSize, String InventoryIds, string ProductIds)
         {
-            List<bridatro_usp_fgstock_ageing_by_shelf_life_Result> dsS1 = BRIDATROReportingService.GetFinishedGoodsStockAgeingByShelfLife(Date, OutputType, ShowPackingSize, InventoryIds, ProductIds);
+            List<bridatro_usp_fgstock_ageing_by_shelf_life_Result> data = BRIDATROReportingService.GetFinishedGoodsStockAgeingByShelfLife(Date, OutputType, ShowPackingSize, InventoryIds, ProductIds);
 
 
             // "dsR1" must match the dataset name declared inside the RDLC, or the report cannot
             // bind its data.
-            ReportDataSource datasource1 = new ReportDataSource("dsR1", dsS1);
+            ReportDataSource datasource1 = new ReportDataSource("dsR1", data);
 
             IList<ReportParameter> paramList = new List<ReportParameter>();
             // Gives the report a header such as "Date: 05/03/2024" through the rptParam parameter.

@@ -59,8 +59,8 @@ namespace BRIDATRO
             // toggled here by hand rather than by the grid.
             if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
-                bool b = (bool)e.Cell.Value;
-                if (b) e.Cell.SetValue(false, true);
+                bool isChecked = (bool)e.Cell.Value;
+                if (isChecked) e.Cell.SetValue(false, true);
                 else e.Cell.SetValue(true, true);
             }
         }
@@ -75,10 +75,10 @@ namespace BRIDATRO
             DateTime? date = Common.ConvertToDateStart(uTxtDate.Text);
             // Checked inventory IDs are joined with "|"; rows with IDs 3 and 7 give "3|7".
             var inventoryIDs = ugInventories.Rows.Where(r => (bool)r.Cells["Check"].Value).Select(r => Convert.ToString(r.Cells["ID"].Value)).ToArray();
-            var inventoryConvert = string.Join("|", inventoryIDs);
+            var inventoryIdsAsString = string.Join("|", inventoryIDs);
 
             object[] parameters = new object[] { 
-                date,inventoryConvert
+                date,inventoryIdsAsString
             };
 
             bgWorker.RunWorkerAsync(parameters);
@@ -112,8 +112,8 @@ namespace BRIDATRO
             {
                 if (e.Result != null)
                 {
-                    LocalReportSourceAndParams o = e.Result as LocalReportSourceAndParams;
-                    PreviewReport(o, "BRIDATRO.Reports.Stock.FinishedGoods.FGFifoExceptionReport.rdlc");
+                    LocalReportSourceAndParams report = e.Result as LocalReportSourceAndParams;
+                    PreviewReport(report, "BRIDATRO.Reports.Stock.FinishedGoods.FGFifoExceptionReport.rdlc");
                 }
             }
 

@@ -84,9 +84,9 @@ namespace BRIDATRO
             // by hand: true becomes false and false becomes true.
             if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
-                var chkd = (bool)e.Cell.Value;
+                var isChecked = (bool)e.Cell.Value;
 
-                if (chkd)
+                if (isChecked)
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
@@ -176,9 +176,9 @@ namespace BRIDATRO
         {
             if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
-                var chkd = (bool)e.Cell.Value;
+                var isChecked = (bool)e.Cell.Value;
 
-                if (chkd)
+                if (isChecked)
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
@@ -189,9 +189,9 @@ namespace BRIDATRO
         {
             if (e.Cell.StyleResolved == Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox)
             {
-                var chkd = (bool)e.Cell.Value;
+                var isChecked = (bool)e.Cell.Value;
 
-                if (chkd)
+                if (isChecked)
                     e.Cell.SetValue(false, true);
                 else
                     e.Cell.SetValue(true, true);
@@ -233,7 +233,7 @@ namespace BRIDATRO
 
         #endregion Report Related
 
-        #region Finaliaztion
+        #region Finalization
 
         protected override void Dispose(bool disposing)
         {
@@ -245,7 +245,7 @@ namespace BRIDATRO
             base.Dispose(disposing);
         }
 
-        #endregion Finaliaztion
+        #endregion Finalization
 
         #region Design Generated Fields
 

@@ -187,13 +187,13 @@ namespace BRIDATRO
 
         protected LocalReportSourceAndParams GetReportObjects(DateTime? Date, int OutputType, bool ShowPackingSize, string InventoryIds, string ProductIds)
         {
-            var reportCalculations = BRIDATROReportingService.GetFinishedGoodsStockAsOnDate(Date, OutputType, ShowPackingSize, InventoryIds, ProductIds);
+            var data = BRIDATROReportingService.GetFinishedGoodsStockAsOnDate(Date, OutputType, ShowPackingSize, InventoryIds, ProductIds);
             // The names "dsR1" and "rptParam" must match the dataset and parameter names defined
             // in the RDLC file.
-            ReportDataSource dsR1 = new ReportDataSource("dsR1", reportCalculations);
-            IList<ReportParameter> parametersReport = new List<ReportParameter>();
-            parametersReport.Add(new ReportParameter("rptParam", string.Format("Date: {0}", Date.Value.ToString("dd/MM/yyyy"))));
-            var result = new LocalReportSourceAndParams() { ReportDataSources = new ReportDataSource[] { dsR1 }, ReportParameters = parametersReport };
+            ReportDataSource dsR1 = new ReportDataSource("dsR1", data);
+            IList<ReportParameter> reportParameters = new List<ReportParameter>();
+            reportParameters.Add(new ReportParameter("rptParam", string.Format("Date: {0}", Date.Value.ToString("dd/MM/yyyy"))));
+            var result = new LocalReportSourceAndParams() { ReportDataSources = new ReportDataSource[] { dsR1 }, ReportParameters = reportParameters };
             return result;
         }
 

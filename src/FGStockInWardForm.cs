@@ -89,13 +89,13 @@ namespace BRIDATRO
         {
             // Category IDs are read as long here, while Preview converts product and store IDs to
             // strings.
-            var ugCategoryIds = ugCategories.Rows.Where(r => (bool)r.Cells["Check"].Value).Select(r => (long)r.Cells["ID"].Value).ToArray();
+            var categoryIds = ugCategories.Rows.Where(r => (bool)r.Cells["Check"].Value).Select(r => (long)r.Cells["ID"].Value).ToArray();
 
             // CheckStateChanged fires only when the state actually changes, so it is reset first;
             // switching it back to Checked then raises the event and ticks every newly loaded
             // product row.
             chkProducts.CheckState = CheckState.Unchecked;// Reset
-            this.LoadProductsByCategory(ugCategoryIds, this.ugProducts);
+            this.LoadProductsByCategory(categoryIds, this.ugProducts);
             chkProducts.CheckState = CheckState.Checked;
         }
 

@@ -231,12 +231,12 @@ namespace BRIDATRO
         protected LocalReportSourceAndParams GetReportObjects(DateTime? StartDate, DateTime? EndDate, int OutputType, bool ShowPackingSize, string InventoryIds, string ProductIds)
         {
             var data = BRIDATROReportingService.GetFinishedGoodsStockMovement(StartDate, EndDate, OutputType, ShowPackingSize, InventoryIds, ProductIds);
-            var rptVer = new ReportDataSource("dsR1", data);
+            var reportDataSource = new ReportDataSource("dsR1", data);
             IList<ReportParameter> parameter = new List<ReportParameter>();
             parameter.Add(new ReportParameter("rptParam", string.Format("Date Range: {0} - {1}", StartDate.Value.ToString("dd/MM/yyyy"), EndDate.Value.ToString("dd/MM/yyyy"))));
 
             var result = new LocalReportSourceAndParams();
-            result.ReportDataSources = new[] { rptVer };
+            result.ReportDataSources = new[] { reportDataSource };
             result.ReportParameters = parameter;
 
             return result;

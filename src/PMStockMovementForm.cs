@@ -133,17 +133,17 @@ namespace BRIDATRO
             DateTime? startDate = Common.ConvertToDateStart(uTxtStartDate.Text);
             DateTime? endDate = Common.ConvertToDateEnd(uTxtEndDate.Text);
             int outputType = (int)uCmbOutputType.Value;
-            string[] inventoryCodes = ugInventories.Rows.Where(r => (bool)r.Cells["Check"].Value)
+            string[] inventoryIds = ugInventories.Rows.Where(r => (bool)r.Cells["Check"].Value)
                                                         .Select(r => Convert.ToString(r.Cells["ID"].Value)).ToArray();
             string[] materialIds = ugMaterials.Rows.Where(r => (bool)r.Cells["Check"].Value)
                                                         .Select(r => Convert.ToString(r.Cells["ID"].Value)).ToArray();
             // Selections are pipe-joined. For example, "01" and "02" become "01|02". With no rows
             // checked, the result is an empty string.
-            string Inventoryids = string.Join("|", inventoryCodes);
-            string MaterialCodes = string.Join("|", materialIds);
+            string InventoryIds = string.Join("|", inventoryIds);
+            string MaterialIds = string.Join("|", materialIds);
             // RunWorkerAsync takes a single argument, so the values are packed in the order
             // bgWorker_DoWork unpacks them by index.
-            object[] parameters = new object[] { startDate, endDate, outputType, Inventoryids, MaterialCodes };
+            object[] parameters = new object[] { startDate, endDate, outputType, InventoryIds, MaterialIds };
             bgWorker.RunWorkerAsync(parameters);
         }
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)

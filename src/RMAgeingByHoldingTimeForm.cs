@@ -176,11 +176,11 @@ namespace BRIDATRO
 
         protected LocalReportSourceAndParams GetReportObjects(DateTime? Date, int OutputType, string InventoryIds, string MaterialIds)
         {
-            List<bridatro_usp_rmstock_ageing_by_holding_time_Result> query = BRIDATROReportingService.GetRawMaterialsStockAgeingByHoldingTime(Date, OutputType, InventoryIds, MaterialIds);
+            List<bridatro_usp_rmstock_ageing_by_holding_time_Result> data = BRIDATROReportingService.GetRawMaterialsStockAgeingByHoldingTime(Date, OutputType, InventoryIds, MaterialIds);
 
             // "dsR1" and "rptParam" must match the dataset and parameter names in the report
             // definition.
-            ReportDataSource dataSource = new ReportDataSource("dsR1", query);
+            ReportDataSource dataSource = new ReportDataSource("dsR1", data);
             IList<ReportParameter> rptParam = new List<ReportParameter>();
             // If Date has no value, .Value throws, and the worker reports that through e.Error.
             rptParam.Add(new ReportParameter("rptParam", string.Format("Date: {0}", Date.Value.ToString("dd/MM/yyyy"))));

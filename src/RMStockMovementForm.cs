@@ -108,14 +108,14 @@ namespace BRIDATRO
         /// </summary>
         private void BindMaterials()
         {
-            Int64[] cat = (from row in ugCategories.Rows.Where(r => (bool)r.Cells["Check"].Value)
+            Int64[] categoryIds = (from row in ugCategories.Rows.Where(r => (bool)r.Cells["Check"].Value)
                              select (Int64)row.Cells["ID"].Value).ToArray();
 
             // Forcing Unchecked first guarantees the Checked assignment below is a real change, so
             // chkMaterials_CheckStateChanged fires and checks every freshly loaded material row;
             // setting Checked when it already was would raise no event.
             chkMaterials.CheckState = System.Windows.Forms.CheckState.Unchecked;
-            LoadMaterialsByCategory(cat, ugMaterials);
+            LoadMaterialsByCategory(categoryIds, ugMaterials);
             chkMaterials.CheckState = System.Windows.Forms.CheckState.Checked;
         }
 

@@ -267,11 +267,11 @@ namespace BRIDATRO
             // Date.Value throws if Date is null.
             rptParams.Add(new Microsoft.Reporting.WinForms.ReportParameter("rptParam", string.Format("Date: {0}", Date.Value.ToString("dd/MM/yyyy"))));
 
-            BaseForm.LocalReportSourceAndParams rt = new BaseForm.LocalReportSourceAndParams();
-            rt.ReportDataSources = new Microsoft.Reporting.WinForms.ReportDataSource[] { ds1 };
-            rt.ReportParameters = rptParams;
+            BaseForm.LocalReportSourceAndParams result = new BaseForm.LocalReportSourceAndParams();
+            result.ReportDataSources = new Microsoft.Reporting.WinForms.ReportDataSource[] { ds1 };
+            result.ReportParameters = rptParams;
 
-            return rt;
+            return result;
         }
         #endregion
     }

@@ -130,10 +130,10 @@ namespace BRIDATRO
 
             // DoWork reads these by position, so the order must stay start, end, inventories,
             // vendors.
-            object[] laborsAgrs = new object[] { startDate, endDate, inventoryIds, vendorIds };
+            object[] arguments = new object[] { startDate, endDate, inventoryIds, vendorIds };
 
             // Start the asynchronous operation
-            bgWorker.RunWorkerAsync(laborsAgrs);
+            bgWorker.RunWorkerAsync(arguments);
         }
 
         private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -161,18 +161,18 @@ namespace BRIDATRO
                 if (e.Result != null)
                 {
                     // Show report on next window
-                    var dso = e.Result as LocalReportSourceAndParams;
-                    PreviewReport(dso, "BRIDATRO.Reports.Vendor.VendorStatementReport.rdlc");
+                    var report = e.Result as LocalReportSourceAndParams;
+                    PreviewReport(report, "BRIDATRO.Reports.Vendor.VendorStatementReport.rdlc");
                 }
             }
         }
 
         protected LocalReportSourceAndParams GetReportObjects(DateTime? StartDate, DateTime? EndDate, string InventoryIds, string VendorIds)
         {
-            List<bridatro_usp_vendors_statement_Result> lbt = BRIDATROReportingService.GetVendorsStatement(StartDate, EndDate, InventoryIds, VendorIds);
+            List<bridatro_usp_vendors_statement_Result> data = BRIDATROReportingService.GetVendorsStatement(StartDate, EndDate, InventoryIds, VendorIds);
             // The names "dsR1" and "rptParam" must match the dataset and parameter names in the
             // rdlc.
-            ReportDataSource dsR1 = new ReportDataSource("dsR1", (IEnumerable)lbt);            
+            ReportDataSource dsR1 = new ReportDataSource("dsR1", (IEnumerable)data);            
 
             IList<ReportParameter> param = new List<ReportParameter>();
             param.Add(new ReportParameter("rptParam", string.Format("Date Range: {0} - {1}", StartDate.Value.ToString("dd/MM/yyyy"), EndDate.Value.ToString("dd/MM/yyyy"))));

@@ -150,11 +150,11 @@ namespace BRIDATRO.Tests
             var screen = OpenScreen(head);
             var grid = Driver.Control<UltraGrid>(screen, "ugInventories");
 
-            screen.LoadCusromersByExecutives(1, new[] { head }, grid);
+            screen.LoadCustomersByExecutives(1, new[] { head }, grid);
             Assert.Equal(new[] { "Shop of junior", "Shop of senior" }, Names(grid));
-            screen.LoadCusromersByExecutives(3, new[] { junior }, grid);
+            screen.LoadCustomersByExecutives(3, new[] { junior }, grid);
             Assert.Equal(new[] { "Shop of junior" }, Names(grid));
-            screen.LoadCusromersByExecutives(2, new[] { junior }, grid);
+            screen.LoadCustomersByExecutives(2, new[] { junior }, grid);
             Assert.Empty(Names(grid));
         }
 
