@@ -152,7 +152,7 @@ namespace BRIDATRO
 
         protected void Accept_Only_Numeric(object sender, KeyPressEventArgs e)
         {
-            int asciiValue = (int)e.KeyChar;
+            int asciiValue = e.KeyChar;
 
             // Lets through digits 0-9 (ASCII 48-57), backspace (8) and '.' (46), so a value such
             // as "12.5" can be typed. Every other key is swallowed.
@@ -184,7 +184,7 @@ namespace BRIDATRO
                 _Form.rdlcReportViewer.LocalReport.DataSources.Add(_ReportDataSource);
 
 
-            _Form.rdlcReportViewer.LocalReport.SetParameters((IEnumerable<ReportParameter>)SourceAndParams.ReportParameters);
+            _Form.rdlcReportViewer.LocalReport.SetParameters(SourceAndParams.ReportParameters);
 
             // The report is rendered before the viewer appears. Show(this) makes the viewer owned
             // by this form but not modal.

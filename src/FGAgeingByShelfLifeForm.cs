@@ -102,7 +102,7 @@ namespace BRIDATRO
             // box was already checked. The freshly loaded products therefore always end up all
             // ticked.
             chkProducts.CheckState = CheckState.Unchecked;
-            LoadProductsByCategory((long[])categoryIds, this.ugProducts);
+            LoadProductsByCategory(categoryIds, this.ugProducts);
             chkProducts.CheckState = CheckState.Checked;
         }
 
@@ -144,7 +144,7 @@ namespace BRIDATRO
             pictureBoxLoader.Visible = lblLoaderMsg.Visible = true;
 
             // Every control is read here because the worker thread must not touch the UI.
-            DateTime? Date = this.uTxtDate.Text.ToString().ConvertToDateStart();
+            DateTime? Date = this.uTxtDate.Text.ConvertToDateStart();
             int OutputType = (int)this.uCmbOutputType.Value;
             bool ShowPackingSize = chkShowPackingSize.Checked;
 

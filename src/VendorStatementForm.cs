@@ -172,7 +172,7 @@ namespace BRIDATRO
             List<bridatro_usp_vendors_statement_Result> data = BRIDATROReportingService.GetVendorsStatement(StartDate, EndDate, InventoryIds, VendorIds);
             // The names "dsR1" and "rptParam" must match the dataset and parameter names in the
             // rdlc.
-            ReportDataSource dsR1 = new ReportDataSource("dsR1", (IEnumerable)data);            
+            ReportDataSource dsR1 = new ReportDataSource("dsR1", data);            
 
             IList<ReportParameter> param = new List<ReportParameter>();
             param.Add(new ReportParameter("rptParam", string.Format("Date Range: {0} - {1}", StartDate.Value.ToString("dd/MM/yyyy"), EndDate.Value.ToString("dd/MM/yyyy"))));

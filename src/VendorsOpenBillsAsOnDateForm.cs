@@ -176,8 +176,7 @@ namespace BRIDATRO
         protected LocalReportSourceAndParams GetReportObjects(DateTime? Date, string InventoryIds, string VendorIds)
         {
             var results = BRIDATROReportingService.GetVendorsOpenBillsAsOnDate(InventoryIds, VendorIds);
-            ReportDataSource datasource;
-            datasource = new ReportDataSource("dsR1", results);
+            ReportDataSource datasource = new ReportDataSource("dsR1", results);
 
             IList<ReportParameter> listReportParameters = new List<ReportParameter>();
             // Date must have a value here. It only feeds the report heading, in day/month/year
