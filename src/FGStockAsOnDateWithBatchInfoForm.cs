@@ -2,8 +2,8 @@
  * Collects a stock date, output type, packing-size flag and the ticked warehouses and products,
  * then builds the report on a background worker and previews it. On load, the output type combo
  * and the inventory and category grids are passed to the base-form loaders, and then both "check
- * all" boxes are ticked. Ticking the category box, or clicking a category row, rebuilds the
- * product grid from the ticked categories. The category IDs only narrow the product list. The
+ * all" boxes are ticked. Ticking the category box, or clicking a category check box, rebuilds
+ * the product grid from the ticked categories. The category IDs only narrow the product list. The
  * report receives just the date, output type, packing flag, inventory IDs and product IDs.
  */
 using Infragistics.Win.UltraWinGrid;

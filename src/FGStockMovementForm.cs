@@ -102,8 +102,7 @@ namespace BRIDATRO
 
         /// <summary>
         /// The grid is read-only with row-select clicks, so a checkbox cell is flipped here by
-        /// hand. BindProducts runs on any click in this grid, including the name column, and that
-        /// resets the product ticks.
+        /// hand. Only a check-box click runs BindProducts, which resets the product ticks.
         /// </summary>
         private void ugCategories_ClickCell(object sender, ClickCellEventArgs e)
         {

@@ -17,8 +17,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 
-using LinkLabel = Infragistics.Win.Misc.UltraLabel;
-
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -97,7 +95,7 @@ namespace BRIDATRO
 
         /// <summary>
         /// The grid disallows updates and turns clicks into row selection, so the checkbox is
-        /// flipped in code here. BindProducts runs after any click, even one on the name cell.
+        /// flipped in code here. A check-box click then runs BindProducts.
         /// </summary>
         private void ugCategories_ClickCell(object sender, ClickCellEventArgs e)
         {
