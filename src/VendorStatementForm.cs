@@ -2,7 +2,6 @@ using Infragistics.Win.UltraWinGrid;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
